@@ -208,9 +208,8 @@ namespace WordListDuplicateRemover
                 if (lineArr.Length >= activeExportColumn) {
                     string expr = lineArr[activeExportColumn - 1].Trim();
                     
-                    // Only ASCII parentheses are removed here, so "猫 (ねこ)" becomes "猫"; the word
-                    // list is cleaned more broadly.
-                    expr = Regex.Replace(expr, @"\(.*?\)", "").Trim();
+                    // Cleaned as the word list is, so "<b>猫</b>（ねこ）" becomes "猫".
+                    expr = removeSpecialCharsFromExpression(expr).Trim();
 
                     // Empty expressions are never added, and repeats are ignored instead of
                     // throwing.

@@ -115,13 +115,12 @@ public class MainFormTests : IDisposable
     [Fact]
     public void GoMatchesTheChosenColumnsKeepsOneLinePerWordAndListsEachDuplicateOnce()
     {
-        // The export's own cleaning drops only ASCII brackets; the word list's drops tags, both
-        // kinds of brackets and marker characters.
-        go("1\t<b>走る</b>（はしる）\n2\tcat\n3\tcat\n4\tdog\n5\t・dog\nshort\n",
-           "x\t走る (v.)\nx\tdog\nx\n", 2, 2);
+        // Both files drop tags, both kinds of brackets and marker characters before matching.
+        go("1\t<b>走る</b>（はしる）\n2\tcat\n3\tcat\n4\tdog\n5\t・dog\n6\t食べる\nshort\n",
+           "x\t走る (v.)\nx\tdog\nx\t<b>食べる</b>（たべる）\nx\n", 2, 2);
 
         Assert.Equal(new[] { "2\tcat" }, File.ReadAllLines(path("wldr_unique.txt")));
-        Assert.Equal(new[] { "dog", "走る" }, File.ReadAllLines(path("wldr_duplicates.txt")).OrderBy(l => l, StringComparer.Ordinal));
+        Assert.Equal(new[] { "dog", "走る", "食べる" }, File.ReadAllLines(path("wldr_duplicates.txt")).OrderBy(l => l, StringComparer.Ordinal));
     }
 
     [Fact]
