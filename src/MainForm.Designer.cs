@@ -20,7 +20,7 @@ namespace WordListDuplicateRemover
         private System.Windows.Forms.Label labelOutputDic;
         private System.Windows.Forms.TextBox textBoxOutDir;
         private System.Windows.Forms.TextBox textBoxHelp;
-        private System.Windows.Forms.NumericUpDown numericUpDownAnkiExportEpressionColumn;
+        private System.Windows.Forms.NumericUpDown numericUpDownAnkiExportExpressionColumn;
         private System.Windows.Forms.Label labelExpressionColumn;
         private System.Windows.Forms.ToolTip toolTip1;
         private System.Windows.Forms.Button buttonWordList;
@@ -63,7 +63,7 @@ namespace WordListDuplicateRemover
             this.labelOutputDic = new System.Windows.Forms.Label();
             this.textBoxOutDir = new System.Windows.Forms.TextBox();
             this.textBoxHelp = new System.Windows.Forms.TextBox();
-            this.numericUpDownAnkiExportEpressionColumn = new System.Windows.Forms.NumericUpDown();
+            this.numericUpDownAnkiExportExpressionColumn = new System.Windows.Forms.NumericUpDown();
             this.labelExpressionColumn = new System.Windows.Forms.Label();
             this.toolTip1 = new System.Windows.Forms.ToolTip(this.components);
             this.buttonWordList = new System.Windows.Forms.Button();
@@ -74,7 +74,7 @@ namespace WordListDuplicateRemover
             this.linkLabelAbout = new System.Windows.Forms.LinkLabel();
             this.panelFocus = new System.Windows.Forms.Panel();
             ((System.ComponentModel.ISupportInitialize)(this.numericUpDownWordListExpressionColumn)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.numericUpDownAnkiExportEpressionColumn)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.numericUpDownAnkiExportExpressionColumn)).BeginInit();
             this.SuspendLayout();
             // 
             // textBoxAnkiExportFile
@@ -186,18 +186,18 @@ namespace WordListDuplicateRemover
             this.textBoxHelp.TabIndex = 25;
             this.textBoxHelp.Text = resources.GetString("textBoxHelp.Text");
             // 
-            // numericUpDownAnkiExportEpressionColumn
+            // numericUpDownAnkiExportExpressionColumn
             // 
-            this.numericUpDownAnkiExportEpressionColumn.Location = new System.Drawing.Point(175, 213);
-            this.numericUpDownAnkiExportEpressionColumn.Minimum = new decimal(new int[] {
+            this.numericUpDownAnkiExportExpressionColumn.Location = new System.Drawing.Point(175, 213);
+            this.numericUpDownAnkiExportExpressionColumn.Minimum = new decimal(new int[] {
             1,
             0,
             0,
             0});
-            this.numericUpDownAnkiExportEpressionColumn.Name = "numericUpDownAnkiExportEpressionColumn";
-            this.numericUpDownAnkiExportEpressionColumn.Size = new System.Drawing.Size(55, 20);
-            this.numericUpDownAnkiExportEpressionColumn.TabIndex = 16;
-            this.numericUpDownAnkiExportEpressionColumn.Value = new decimal(new int[] {
+            this.numericUpDownAnkiExportExpressionColumn.Name = "numericUpDownAnkiExportExpressionColumn";
+            this.numericUpDownAnkiExportExpressionColumn.Size = new System.Drawing.Size(55, 20);
+            this.numericUpDownAnkiExportExpressionColumn.TabIndex = 16;
+            this.numericUpDownAnkiExportExpressionColumn.Value = new decimal(new int[] {
             1,
             0,
             0,
@@ -291,7 +291,7 @@ namespace WordListDuplicateRemover
             this.Controls.Add(this.labelOutputDic);
             this.Controls.Add(this.labelAnkiExportFile);
             this.Controls.Add(this.labelWordList);
-            this.Controls.Add(this.numericUpDownAnkiExportEpressionColumn);
+            this.Controls.Add(this.numericUpDownAnkiExportExpressionColumn);
             this.Controls.Add(this.numericUpDownWordListExpressionColumn);
             this.Controls.Add(this.buttonGo);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
@@ -300,7 +300,7 @@ namespace WordListDuplicateRemover
             this.Text = "Word List Duplicate Remover";
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.MainForm_FormClosing);
             ((System.ComponentModel.ISupportInitialize)(this.numericUpDownWordListExpressionColumn)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.numericUpDownAnkiExportEpressionColumn)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.numericUpDownAnkiExportExpressionColumn)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();
         }

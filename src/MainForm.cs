@@ -123,7 +123,7 @@ namespace WordListDuplicateRemover
                             textBoxAnkiExportFile.Text = val;
                         }
                         else if (setting == "anki_export_list_column") {
-                            numericUpDownAnkiExportEpressionColumn.Value = Convert.ToInt32(val);
+                            numericUpDownAnkiExportExpressionColumn.Value = Convert.ToInt32(val);
                         }
                         else if (setting == "out_dir") {
                             textBoxOutDir.Text = val;
@@ -151,7 +151,7 @@ namespace WordListDuplicateRemover
             outDir = textBoxOutDir.Text.Trim();
 
             wordListColumn = (int)numericUpDownWordListExpressionColumn.Value;
-            activeExportColumn = (int)numericUpDownAnkiExportEpressionColumn.Value;
+            activeExportColumn = (int)numericUpDownAnkiExportExpressionColumn.Value;
 
             if (!File.Exists(wordListFile)) {
                 UtilsMsg.showErrMsg("Please enter a valid word list.");
@@ -294,7 +294,7 @@ namespace WordListDuplicateRemover
             writer.WriteLine(string.Format("word_list = {0}", textBoxWordListFile.Text));
             writer.WriteLine(string.Format("word_list_column = {0}", numericUpDownWordListExpressionColumn.Value));
             writer.WriteLine(string.Format("anki_export_list = {0}", textBoxAnkiExportFile.Text));
-            writer.WriteLine(string.Format("anki_export_list_column = {0}", numericUpDownAnkiExportEpressionColumn.Value));
+            writer.WriteLine(string.Format("anki_export_list_column = {0}", numericUpDownAnkiExportExpressionColumn.Value));
             writer.WriteLine(string.Format("out_dir = {0}", textBoxOutDir.Text));
 
             writer.Close();

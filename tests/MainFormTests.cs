@@ -81,7 +81,7 @@ public class MainFormTests : IDisposable
         setText("textBoxAnkiExportFile", path("export.txt"));
         setText("textBoxOutDir", dir);
         ((NumericUpDown)form.Controls["numericUpDownWordListExpressionColumn"]).Value = wordColumn;
-        ((NumericUpDown)form.Controls["numericUpDownAnkiExportEpressionColumn"]).Value = exportColumn;
+        ((NumericUpDown)form.Controls["numericUpDownAnkiExportExpressionColumn"]).Value = exportColumn;
         return closeDialogsWhile(() => ((Button)form.Controls["buttonGo"]).PerformClick());
     }
 
@@ -94,7 +94,7 @@ public class MainFormTests : IDisposable
             Assert.Equal("/a/words.txt", started.Controls["textBoxWordListFile"].Text);
             Assert.Equal(2, ((NumericUpDown)started.Controls["numericUpDownWordListExpressionColumn"]).Value);
             Assert.Equal("/a/export.txt", started.Controls["textBoxAnkiExportFile"].Text);
-            Assert.Equal(3, ((NumericUpDown)started.Controls["numericUpDownAnkiExportEpressionColumn"]).Value);
+            Assert.Equal(3, ((NumericUpDown)started.Controls["numericUpDownAnkiExportExpressionColumn"]).Value);
             Assert.Equal("/a/out", started.Controls["textBoxOutDir"].Text);
         }
     }
