@@ -17,7 +17,7 @@ namespace WordListDuplicateRemover
         private System.Windows.Forms.NumericUpDown numericUpDownWordListExpressionColumn;
         private System.Windows.Forms.Button buttonGo;
         private System.Windows.Forms.Label labelWordColumn;
-        private System.Windows.Forms.Label labelOutputDic;
+        private System.Windows.Forms.Label labelOutputDir;
         private System.Windows.Forms.TextBox textBoxOutDir;
         private System.Windows.Forms.TextBox textBoxHelp;
         private System.Windows.Forms.NumericUpDown numericUpDownAnkiExportExpressionColumn;
@@ -60,7 +60,7 @@ namespace WordListDuplicateRemover
             this.numericUpDownWordListExpressionColumn = new System.Windows.Forms.NumericUpDown();
             this.buttonGo = new System.Windows.Forms.Button();
             this.labelWordColumn = new System.Windows.Forms.Label();
-            this.labelOutputDic = new System.Windows.Forms.Label();
+            this.labelOutputDir = new System.Windows.Forms.Label();
             this.textBoxOutDir = new System.Windows.Forms.TextBox();
             this.textBoxHelp = new System.Windows.Forms.TextBox();
             this.numericUpDownAnkiExportExpressionColumn = new System.Windows.Forms.NumericUpDown();
@@ -154,14 +154,14 @@ namespace WordListDuplicateRemover
             this.toolTip1.SetToolTip(this.labelWordColumn, "If the lines contain multiple columns, please specify which column contains the w" +
                     "ord.");
             // 
-            // labelOutputDic
+            // labelOutputDir
             // 
-            this.labelOutputDic.AutoSize = true;
-            this.labelOutputDic.Location = new System.Drawing.Point(13, 245);
-            this.labelOutputDic.Name = "labelOutputDic";
-            this.labelOutputDic.Size = new System.Drawing.Size(85, 13);
-            this.labelOutputDic.TabIndex = 18;
-            this.labelOutputDic.Text = "Output directory:";
+            this.labelOutputDir.AutoSize = true;
+            this.labelOutputDir.Location = new System.Drawing.Point(13, 245);
+            this.labelOutputDir.Name = "labelOutputDir";
+            this.labelOutputDir.Size = new System.Drawing.Size(85, 13);
+            this.labelOutputDir.TabIndex = 18;
+            this.labelOutputDir.Text = "Output directory:";
             // 
             // textBoxOutDir
             // 
@@ -288,7 +288,7 @@ namespace WordListDuplicateRemover
             this.Controls.Add(this.textBoxOutDir);
             this.Controls.Add(this.textBoxAnkiExportFile);
             this.Controls.Add(this.textBoxWordListFile);
-            this.Controls.Add(this.labelOutputDic);
+            this.Controls.Add(this.labelOutputDir);
             this.Controls.Add(this.labelAnkiExportFile);
             this.Controls.Add(this.labelWordList);
             this.Controls.Add(this.numericUpDownAnkiExportExpressionColumn);
